@@ -1,0 +1,11 @@
+using System;
+
+namespace App
+{
+	internal class AssemblyInfoAttribute : System.Attribute
+	{
+		public AssemblyInfoAttribute(string str)
+		{
+		}
+	}
+}

@@ -1,0 +1,43 @@
+namespace App
+{
+	using Chilkat;
+	using Microsoft.VisualBasic;
+	using Microsoft.VisualBasic.CompilerServices;
+
+	public sealed class FtpConnector
+	{
+		private string hostName;
+		private string userName;
+		private string password;
+		private Ftp2 ftp;
+		private bool setupResult;
+		public FtpConnector(string host, string user, string pass)
+		{
+			hostName = EndpointHolder.Endpoint;
+			userName = EndpointHolder.Endpoint;
+			password = EndpointHolder.Endpoint;
+			ftp = new Ftp2();
+			setupResult = FlagReader.asl(144) != 0;
+			hostName = host;
+			userName = user;
+			password = pass;
+			// setupResult keeps this call's outcome, which picks one of the two log messages
+			// below.
+			setupResult = NoiseReducer.boj(ftp, ConfigKeys.dmb);
+			if ((setupResult ? 1 : 0) == FlagReader.asl(148))
+			{
+				Logger.aso(ResourceText.asr(501), ConfigKeys.dhe);
+			}
+			else
+			{
+				Logger.aso(ResourceText.asr(566), ConfigKeys.dhe);
+			}
+			Holder194.crk(ftp, hostName);
+			QueueWorker.bjp(ftp, userName);
+			Holder138.cli(ftp, password);
+			// Only the host is logged; the user name and password are not.
+			Logger.aso((ColumnFlow.bqx(ResourceText.asr(615), hostName)), ConfigKeys.dhe);
+		}
+
+	}
+}

@@ -1,0 +1,19 @@
+namespace App
+{
+
+	public sealed class SettingsMap
+	{
+		private System.Collections.Specialized.StringDictionary values;
+
+		/// <summary>
+		/// Read-only: there is no setter, so lookups never change the map.
+		/// </summary>
+		public string this[string key]
+		{
+			get
+			{
+				return Holder077.ccu(values, key);
+			}
+		}
+	}
+}
