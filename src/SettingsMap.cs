@@ -5,6 +5,11 @@ namespace App
 	{
 		private System.Collections.Specialized.StringDictionary values;
 
+		public SettingsMap(System.Collections.Specialized.StringDictionary values)
+		{
+			this.values = values;
+		}
+
 		/// <summary>
 		/// Read-only: there is no setter, so lookups never change the map.
 		/// </summary>

@@ -1,0 +1,10 @@
+namespace App
+{
+	internal class ColumnFlow
+	{
+		internal static string bqx(string first, string second)
+		{
+			return first + second;
+		}
+	}
+}

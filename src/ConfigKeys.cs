@@ -1,0 +1,8 @@
+namespace App
+{
+	internal class ConfigKeys
+	{
+		internal static string dmb;
+		internal static string dhe;
+	}
+}

@@ -1,0 +1,7 @@
+namespace App
+{
+	internal class EndpointHolder
+	{
+		internal static string Endpoint;
+	}
+}

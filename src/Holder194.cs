@@ -1,0 +1,10 @@
+namespace App
+{
+	internal class Holder194
+	{
+		internal static void crk(Chilkat.Ftp2 ftp, string value)
+		{
+			ftp.Hostname = value;
+		}
+	}
+}

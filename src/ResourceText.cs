@@ -1,0 +1,10 @@
+namespace App
+{
+	internal class ResourceText
+	{
+		internal static string asr(int id)
+		{
+			return id.ToString();
+		}
+	}
+}
