@@ -1,8 +1,6 @@
 namespace App
 {
 	using Chilkat;
-	using Microsoft.VisualBasic;
-	using Microsoft.VisualBasic.CompilerServices;
 
 	public sealed class FtpConnector
 	{
