@@ -30,9 +30,9 @@ namespace App
 			{
 				Logger.aso(ResourceText.asr(566), ConfigKeys.dhe);
 			}
-			Holder194.crk(ftp, hostName);
-			QueueWorker.bjp(ftp, userName);
-			Holder138.cli(ftp, password);
+			ftp.Hostname = hostName;
+			ftp.Username = userName;
+			ftp.Password = password;
 			// Only the host is logged; the user name and password are not.
 			Logger.aso((ColumnFlow.bqx(ResourceText.asr(615), hostName)), ConfigKeys.dhe);
 		}
