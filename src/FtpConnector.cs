@@ -1,6 +1,7 @@
 namespace App
 {
 	using Chilkat;
+	using System.Diagnostics;
 
 	public sealed class FtpConnector
 	{
@@ -24,17 +25,17 @@ namespace App
 			setupResult = NoiseReducer.boj(ftp, ConfigKeys.dmb);
 			if ((setupResult ? 1 : 0) == FlagReader.asl(148))
 			{
-				Logger.aso(ResourceText.asr(501), ConfigKeys.dhe);
+				Trace.WriteLine(ResourceText.asr(501), ConfigKeys.dhe);
 			}
 			else
 			{
-				Logger.aso(ResourceText.asr(566), ConfigKeys.dhe);
+				Trace.WriteLine(ResourceText.asr(566), ConfigKeys.dhe);
 			}
 			ftp.Hostname = hostName;
 			ftp.Username = userName;
 			ftp.Password = password;
 			// Only the host is logged; the user name and password are not.
-			Logger.aso((ColumnFlow.bqx(ResourceText.asr(615), hostName)), ConfigKeys.dhe);
+			Trace.WriteLine(ResourceText.asr(615) + hostName, ConfigKeys.dhe);
 		}
 
 	}
