@@ -17,7 +17,7 @@ namespace App
 		{
 			get
 			{
-				return Holder077.ccu(values, key);
+				return values[key];
 			}
 		}
 	}
