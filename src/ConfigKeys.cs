@@ -3,6 +3,6 @@ namespace App
 	internal class ConfigKeys
 	{
 		internal static string dmb;
-		internal static string dhe;
+		internal static string LogCategory;
 	}
 }

@@ -25,17 +25,17 @@ namespace App
 			setupResult = NoiseReducer.boj(ftp, ConfigKeys.dmb);
 			if ((setupResult ? 1 : 0) == FlagReader.asl(148))
 			{
-				Trace.WriteLine(ResourceText.asr(501), ConfigKeys.dhe);
+				Trace.WriteLine(ResourceText.Get(501), ConfigKeys.LogCategory);
 			}
 			else
 			{
-				Trace.WriteLine(ResourceText.asr(566), ConfigKeys.dhe);
+				Trace.WriteLine(ResourceText.Get(566), ConfigKeys.LogCategory);
 			}
 			ftp.Hostname = hostName;
 			ftp.Username = userName;
 			ftp.Password = password;
 			// Only the host is logged; the user name and password are not.
-			Trace.WriteLine(ResourceText.asr(615) + hostName, ConfigKeys.dhe);
+			Trace.WriteLine(ResourceText.Get(615) + hostName, ConfigKeys.LogCategory);
 		}
 
 	}

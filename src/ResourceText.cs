@@ -2,7 +2,7 @@ namespace App
 {
 	internal class ResourceText
 	{
-		internal static string asr(int id)
+		internal static string Get(int id)
 		{
 			return id.ToString();
 		}
